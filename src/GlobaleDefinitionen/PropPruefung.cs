@@ -1,0 +1,25 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Every property name, including the empty one used for whole-record checks, yields an empty
+    /// FehlerObjekt, so no Prop field fails.
+    /// </summary>
+    public class PropPruefung : PruefungBasis<Prop>
+    {
+        public override FehlerObjekt FuehrePruefungenDurch(Prop element, string propertyName)
+        {
+            var ergebnis = new FehlerObjekt();
+
+            switch (propertyName)
+            {
+                case "FeldName":
+                    break;
+                default:
+                    if (string.IsNullOrEmpty(propertyName)) return ergebnis;
+                    break;
+            }
+            
+            return ergebnis;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Every property name, including the empty one used for whole-record checks, yields an empty
+    /// FehlerObjekt, so no Wadp field fails.
+    /// </summary>
+    public class WadpPruefung: PruefungBasis<Wadp>
+    {
+        public override FehlerObjekt FuehrePruefungenDurch(Wadp element, string propertyName)
+        {
+            FehlerObjekt ergebnis = new FehlerObjekt();
+
+            switch (propertyName)
+            {
+                case "FeldName":
+                    break;
+                default:
+                    if (string.IsNullOrEmpty(propertyName)) return ergebnis;
+                    break;
+            }
+
+            return ergebnis;
+        }
+
+    }
+}

@@ -1,0 +1,25 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Every property name, including the empty one used for whole-record checks, yields an empty
+    /// FehlerObjekt, so no Waob field fails.
+    /// </summary>
+    public class WaobPruefung: PruefungBasis<Waob>
+    {
+        public override FehlerObjekt FuehrePruefungenDurch(Waob element, string propertyName)
+        {
+            FehlerObjekt ergebnis = new FehlerObjekt();
+
+            switch (propertyName)
+            {
+                case "FeldName":
+                    break;
+                default:
+                    if (string.IsNullOrEmpty(propertyName)) return ergebnis;
+                    break;
+            }
+
+            return ergebnis;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Every property name, including the empty one used for whole-record checks, yields an empty
+    /// FehlerObjekt, so no Wgzk field fails.
+    /// </summary>
+    public class WgzkPruefung: PruefungBasis<Wgzk>
+    {
+        public override FehlerObjekt FuehrePruefungenDurch(Wgzk element, string propertyName)
+        {
+            FehlerObjekt ergebnis = new FehlerObjekt();
+
+            switch (propertyName)
+            {
+                case "FeldName":
+                    break;
+                default:
+                    if (string.IsNullOrEmpty(propertyName)) return ergebnis;
+                    break;
+            }
+
+            return ergebnis;
+        }
+    }
+}
