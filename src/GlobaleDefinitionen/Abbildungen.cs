@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ElvoNex.GlobaleDefinitionen.Basis.Backend;
-using ElvoNex.GlobaleDefinitionen.Edi.Backend;
-using GlobaleDefinitionen.Backend;
 using GlobaleDefinitionen.WebService;
 using System.Runtime.Serialization;
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ElvoNex.Backend.Basis;
 using GlobaleDefinitionen.WebService;
-using Konvertierung = ElvoNex.Backend.Basis.Konvertierung;
 
 namespace GlobaleDefinitionen
 {

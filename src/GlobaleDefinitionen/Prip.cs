@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using GlobaleDefinitionen.Abbildung;
-using GlobaleDefinitionen.Interfaces;
-using GlobaleDefinitionen.Pruefung;
 
 namespace GlobaleDefinitionen
 {
@@ -405,7 +402,7 @@ namespace GlobaleDefinitionen
 
             set
             {
-                CheckPropertyChanged("prip_displayartikel_herst_artnr", ref this._prip_herstartnr_displayartikel, ref value);
+                CheckPropertyChanged("prip_herstartnr_displayartikel", ref this._prip_herstartnr_displayartikel, ref value);
             }
         }
 

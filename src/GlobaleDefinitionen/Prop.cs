@@ -4,10 +4,6 @@ using System.Linq.Expressions;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using ElvoNex.Backend.Basis;
-using ElvoNex.Backend.Basis.Extras;
-using ElvoNex.Backend.Basis.Eigenschaften.Wcf;
-using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen
 {

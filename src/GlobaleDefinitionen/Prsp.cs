@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen
 {

@@ -1,8 +1,5 @@
 namespace GlobaleDefinitionen
 {
-    using ElvoNex.Backend.Basis.Interfaces.Sprachen;
-    using GlobaleDefinitionen.Backend;
-    using GlobaleDefinitionen.Interfaces;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -83,15 +80,14 @@ namespace GlobaleDefinitionen
                                       });
         }
         /// <summary>
-        /// Mandant throws on both read and write, so any generic code that reads or sets Mandant on
-        /// this type will fail.
+        /// Mandant always reports 0, and writes to it are discarded.
         /// </summary>
         public byte Mandant { get
             {
-                throw new NotImplementedException();
+                return 0;
             }
             set
-            {throw new NotImplementedException();} }
+            {} }
 
         public int sart_key_sart
         {

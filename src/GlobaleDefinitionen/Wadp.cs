@@ -5,8 +5,6 @@ namespace GlobaleDefinitionen
     using System.ComponentModel;
     using System.Runtime.Serialization;
 
-    using GlobaleDefinitionen.Attribute;
-    using GlobaleDefinitionen.Interfaces;
 
     /// <summary>
     /// Component link between a catalog entry and a component EAN. Equality, the hash code and the

@@ -5,8 +5,6 @@ namespace GlobaleDefinitionen
     using System.ComponentModel;
     using System.Runtime.Serialization;
 
-    using GlobaleDefinitionen.Attribute;
-    using GlobaleDefinitionen.Interfaces;
 
     /// <summary>
     /// Warenobjekt-Datei

@@ -4,8 +4,6 @@ namespace GlobaleDefinitionen
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.Serialization;
-    using GlobaleDefinitionen.Attribute;
-    using GlobaleDefinitionen.Interfaces;
 
     /// <summary>
     /// Produktkategorien über lagerfähige Produkte (Warenkatalog) Datei

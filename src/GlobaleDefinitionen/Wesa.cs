@@ -1,4 +1,3 @@
-using GlobaleDefinitionen.Interfaces;
 using System;
 
 namespace GlobaleDefinitionen

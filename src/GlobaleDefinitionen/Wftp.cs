@@ -1,5 +1,4 @@
 using System;
-using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen
 {

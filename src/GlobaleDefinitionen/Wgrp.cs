@@ -4,8 +4,6 @@ namespace GlobaleDefinitionen
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.Serialization;
-    using GlobaleDefinitionen.Attribute;
-    using GlobaleDefinitionen.Interfaces;
 
     /// <summary>
     /// ECC-Zuordnungscodes Datei (Warengruppen)
@@ -67,19 +65,17 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Mandant throws on both read and write, so generic handling that touches Mandant fails
-        /// for this type.
+        /// Mandant always reports 0, and writes to it are discarded.
         /// </summary>
         public byte Mandant
         {
             get
             {
                 
-                throw new NotImplementedException();
+                return 0;
             }
             set
             {
-                throw new NotImplementedException();
             }
         }
 

@@ -5,8 +5,6 @@ namespace GlobaleDefinitionen
     using System.ComponentModel;
     using System.Runtime.Serialization;
 
-    using GlobaleDefinitionen.Attribute;
-    using GlobaleDefinitionen.Interfaces;
 
     /// <summary>
     /// ECC-Zuordnungscodes Datei (Warengruppen)
@@ -65,18 +63,17 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// Mandant throws on both read and write.
+        /// Mandant always reports 0, and writes to it are discarded.
         /// </summary>
         public byte Mandant
         {
             get
             {
                 
-                throw new NotImplementedException();
+                return 0;
             }
             set
             {
-                throw new NotImplementedException();
             }
         }
 

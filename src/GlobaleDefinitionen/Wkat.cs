@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using GlobaleDefinitionen.Global.Basis;
-using GlobaleDefinitionen.Global.Basis.Daten;
-using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen
 {

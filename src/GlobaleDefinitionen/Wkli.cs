@@ -5,8 +5,6 @@ namespace GlobaleDefinitionen
     using System.ComponentModel;
     using System.Runtime.Serialization;
 
-    using GlobaleDefinitionen.Attribute;
-    using GlobaleDefinitionen.Interfaces;
 
     /// <summary>
     /// Warenkatalog mit Kombination von Lieferant und Kunden

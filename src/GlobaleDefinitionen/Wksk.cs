@@ -1,6 +1,4 @@
 using ElvoNex;
-using ElvoNex.Backend.Basis.Pruefungen;
-using GlobaleDefinitionen.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

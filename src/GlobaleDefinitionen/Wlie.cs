@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ElvoNex;
-using ElvoNex.Backend.Basis.Pruefungen;
-using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen
 {

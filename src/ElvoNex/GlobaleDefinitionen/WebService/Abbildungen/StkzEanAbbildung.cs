@@ -88,8 +88,8 @@ namespace ElvoNex.GlobaleDefinitionen.WebService.Abbildungen
         /// <param name="ausgewaehlt">Gibt an, ob das Element ausgewählt werden soll</param>
         public void SetzeAusgewaehltOhnePropertyChanged(bool ausgewaehlt)
         {
-            // This throws on every call, so the selection state cannot be set through this method.
-            throw new NotImplementedException();
+            // Ausgewaehlt is a plain auto-property, so setting it raises no PropertyChanged.
+            Ausgewaehlt = ausgewaehlt;
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace ElvoNex.Datenzugriff
+{
+    /// <summary>
+    /// Kriterium einer Auswahl
+    /// </summary>
+    public class Filterkriterium
+    {
+    }
+}

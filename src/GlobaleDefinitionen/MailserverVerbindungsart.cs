@@ -1,0 +1,13 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// Art der Verbindung zum Mailserver
+    /// </summary>
+    public enum MailserverVerbindungsart
+    {
+        Unbekannt,
+        IMAP,
+        POP,
+        Exchange
+    }
+}

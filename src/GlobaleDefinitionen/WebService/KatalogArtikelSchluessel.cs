@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen.WebService
+{
+    /// <summary>
+    /// Schlüssel eines Katalogartikels
+    /// </summary>
+    public class KatalogArtikelSchluessel
+    {
+    }
+}
