@@ -53,8 +53,8 @@ namespace GlobaleDefinitionen
             {
                 // ReSharper disable NonReadonlyFieldInGetHashCode
                 var hashCode = (Kopf != null ? Kopf.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Details != null ? Details.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.Distinct().Aggregate(0, (summe, p) => summe ^ (p != null ? p.GetHashCode() : 0)) : 0);
+                hashCode = (hashCode * 397) ^ (Details != null ? Details.Distinct().Aggregate(0, (summe, d) => summe ^ (d != null ? d.GetHashCode() : 0)) : 0);
                 return hashCode;
                 // ReSharper restore NonReadonlyFieldInGetHashCode
             }

@@ -36,7 +36,7 @@ namespace GlobaleDefinitionen
                {
                    // Messages are prefixed with the trimmed EAN so the caller can tell which size
                    // record failed.
-                   ret.Add(string.Format("Ean {0} {1}", element.wagr_ean.Trim(), "Die Fedas-Größe fehlt."),null);
+                   ret.Add(string.Format("Ean {0} {1}", element.wagr_ean?.Trim(), "Die Fedas-Größe fehlt."),null);
                }
            }
    
@@ -46,7 +46,7 @@ namespace GlobaleDefinitionen
                // passes while 0 and null fail.
                if ((element.wagr_pos_ref.HasValue && element.wagr_pos_ref <= 0) || !element.wagr_pos_ref.HasValue)
                {
-                   ret.Add(string.Format("Ean {0} {1}", element.wagr_ean.Trim(), "Die PosRef muss groesser als 0 sein."), null);
+                   ret.Add(string.Format("Ean {0} {1}", element.wagr_ean?.Trim(), "Die PosRef muss groesser als 0 sein."), null);
                }
            }
    

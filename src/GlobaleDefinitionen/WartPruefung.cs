@@ -34,7 +34,7 @@ namespace GlobaleDefinitionen
                {
                    // The message carries the trimmed article number so it can be traced to its
                    // record.
-                   ret.Add(string.Format("Artikel {0} {1}", element.wart_artnr.Trim(), "Der Fedas-Größengang fehlt."), null);
+                   ret.Add(string.Format("Artikel {0} {1}", element.wart_artnr?.Trim(), "Der Fedas-Größengang fehlt."), null);
                }
            }
    

@@ -24,8 +24,8 @@ namespace GlobaleDefinitionen
             {
                 if (string.IsNullOrEmpty(element.wksk_ek_waer))
                 {
-                    // This assumes wksk_ean is set, because Trim is called on it.
-                    rueckgabe.Add($"Fehler: Ean {element.wksk_ean.Trim()} Einkaufswährung fehlt.");
+                    // A null wksk_ean shows as nothing in the message.
+                    rueckgabe.Add($"Fehler: Ean {element.wksk_ean?.Trim()} Einkaufswährung fehlt.");
                 }
             }
 

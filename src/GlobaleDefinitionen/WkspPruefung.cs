@@ -24,8 +24,8 @@ namespace GlobaleDefinitionen
             {
                 if (string.IsNullOrEmpty(element.wksp_ek_waer))
                 {
-                    // This assumes wksp_ean is set, because Trim is called on it.
-                    rueckgabe.Add($"Fehler: Ean {element.wksp_ean.Trim()} Einkaufswährung fehlt.");
+                    // A null wksp_ean shows as nothing in the message.
+                    rueckgabe.Add($"Fehler: Ean {element.wksp_ean?.Trim()} Einkaufswährung fehlt.");
                 }
             }
 

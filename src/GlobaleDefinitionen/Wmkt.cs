@@ -94,7 +94,7 @@ namespace GlobaleDefinitionen
         [IgnoreDataMember]
         public bool IstString
         {
-            get { return wmkt_wmkt.GetType() == typeof(string); }
+            get { return wmkt_wmkt is string; }
         }
 
         #endregion

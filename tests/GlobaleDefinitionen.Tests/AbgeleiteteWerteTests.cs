@@ -51,6 +51,13 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Wmkt_IstStringNurMitKennzeichen()
+        {
+            Assert.False(new Wmkt().IstString);
+            Assert.True(new Wmkt { wmkt_wmkt = "M1" }.IstString);
+        }
+
+        [Fact]
         public void SetzeAusgewaehltOhnePropertyChanged_SetztAuswahlOhneMeldung()
         {
             var element = new StkzEanAbbildung();

@@ -54,6 +54,15 @@ namespace GlobaleDefinitionen.Tests
         }
 
         [Fact]
+        public void Pruefung_NeuerDatensatzOhneEanOderArtikelnummerMeldetDasFehlendeFeld()
+        {
+            Assert.Equal(new[] { "Artikel  Der Fedas-Größengang fehlt." }, new WartPruefung().FuehrePruefungenDurch(new Wart(), null).Meldungen);
+            Assert.Equal(new[] { "Fehler: Ean  Einkaufswährung fehlt." }, new WkskPruefung().FuehrePruefungenDurch(new Wksk(), null).Meldungen);
+            Assert.Equal(new[] { "Fehler: Ean  Einkaufswährung fehlt." }, new WkspPruefung().FuehrePruefungenDurch(new Wksp(), null).Meldungen);
+            Assert.Equal(2, new WagrPruefung().FuehrePruefungenDurch(new Wagr(), null).Meldungen.Count);
+        }
+
+        [Fact]
         public void Pruefung_NullElementErgibtEineMeldung()
         {
             IPruefung pruefung = new WartPruefung();

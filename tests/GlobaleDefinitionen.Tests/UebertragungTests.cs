@@ -37,6 +37,7 @@ namespace GlobaleDefinitionen.Tests
         public void Pricat_VergleichtPositionenOhneReihenfolge()
         {
             Assert.Equal(ErzeugePricat(1, 2), ErzeugePricat(2, 1));
+            Assert.Contains(ErzeugePricat(2, 1), new HashSet<Pricat> { ErzeugePricat(1, 2) });
             Assert.NotEqual(ErzeugePricat(1, 2), ErzeugePricat(1, 3));
         }
 
